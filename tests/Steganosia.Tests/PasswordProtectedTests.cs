@@ -54,12 +54,19 @@ namespace Steganosia.Tests
         }
 
         [Fact]
-        public void QuatreMauvaisMotsDePasse_FermeRefuse()
+        public void QuatriemeEssai_FermeRefuseSaufSiBon()
         {
             PasswordProtected dialog = Show("secret");
             for (int i = 0; i < 4; i++)
                 Type(dialog, "faux");
             Assert.False(dialog.State);
+            Assert.True(dialog.IsDisposed);
+
+            dialog = Show("secret");
+            for (int i = 0; i < 3; i++)
+                Type(dialog, "faux");
+            Type(dialog, "secret");
+            Assert.True(dialog.State);
             Assert.True(dialog.IsDisposed);
         }
     }

@@ -45,6 +45,7 @@ namespace Steganosia
                 LPasswordState.ForeColor = System.Drawing.Color.Green;
                 LPasswordState.Visible = true;
                 this.Close();
+                return;
             }
             else
             {
