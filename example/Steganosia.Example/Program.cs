@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Security;
 
 namespace Steganosia.Example
@@ -27,8 +26,16 @@ namespace Steganosia.Example
                 return 1;
             }
             Console.WriteLine("Password accepted");
-            Security.SecureDelete(args[1], args.Length > 2 ? ushort.Parse(args[2]) : (ushort)3);
-            Console.WriteLine(File.Exists(args[1]) ? "File still exists" : "File deleted");
+            try
+            {
+                Security.SecureDelete(args[1], args.Length > 2 ? ushort.Parse(args[2]) : (ushort)3);
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("File not deleted: " + ex.Message);
+                return 1;
+            }
+            Console.WriteLine("File deleted");
             return 0;
         }
     }

@@ -22,5 +22,16 @@ namespace Steganosia.Tests
 
             Security.SecureDelete(path, 3);
         }
+
+        [Fact]
+        public void SecureDelete_FichierOuvert_LeveLErreurEtLeLaisse()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "secret");
+            using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None))
+                Assert.Throws<IOException>(() => Security.SecureDelete(path, 3));
+            Assert.Equal("secret", File.ReadAllText(path));
+            File.Delete(path);
+        }
     }
 }

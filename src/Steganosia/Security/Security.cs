@@ -79,6 +79,7 @@ namespace Steganosia
             }
             catch
             {
+                throw;
             }
         }
     }
